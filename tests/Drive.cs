@@ -32,7 +32,6 @@ namespace Time_Calculator.Tests
 		public static void Mouse(Control c, string what, MouseButtons button = MouseButtons.Left) => Raise(c, "On" + what, new MouseEventArgs(button, 1, 0, 0, 0));
 		public static void Event(object c, string what) => Raise(c, "On" + what, EventArgs.Empty);
 		public static void Tick(Timer t) => Raise(t, "OnTick", EventArgs.Empty);
-		public static void Menu(ToolStripItem item) => item.PerformClick();
 
 		public static bool KeyPress(Control c, char key)
 		{
