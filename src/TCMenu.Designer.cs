@@ -1016,12 +1016,13 @@ namespace Time_Calculator
 			}
 
 			System.IO.FileStream FS = null;
+			System.Net.WebResponse webResponse = null;
 			try
 			{
 				byte[] buffer = new byte[257];
 				FS = new System.IO.FileStream(Location, System.IO.FileMode.Create, System.IO.FileAccess.Write);
 				System.Net.WebRequest webRequest = System.Net.WebRequest.Create(URL);
-				System.Net.WebResponse webResponse = webRequest.GetResponse();
+				webResponse = webRequest.GetResponse();
 				System.IO.Stream input_stream = webResponse.GetResponseStream();
 
 				int n = 0;
@@ -1032,6 +1033,7 @@ namespace Time_Calculator
 				} while (!(n == 0));
 
 				input_stream.Close();
+				webResponse.Close();
 				FS.Close();
 			}
 			catch (Exception)
@@ -1040,6 +1042,12 @@ namespace Time_Calculator
 				{
 					FS.Close();
 				}
+				if (webResponse != null)
+				{
+					webResponse.Close();
+				}
+				System.IO.File.Delete(Location);
+				throw;
 			}
 
 		}

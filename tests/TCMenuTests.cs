@@ -326,6 +326,15 @@ namespace Time_Calculator.Tests
 			Menu.menuCheckUpdates.PerformClick();
 			Show();
 			Assert.Equal("The update check failed", Menu.LInfo.Text);
+			File.WriteAllText(Path.Combine(old, "version.txt"), "2.1");
+			using (Web web = new Web(old))
+			{
+				Web.Set("UpdateURL", web.URL);
+				Menu.menuCheckUpdates.PerformClick();
+				Show();
+				Assert.Equal("The update check failed", Menu.LInfo.Text);
+				Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), "Time_Calculator_update.zip")));
+			}
 
 			Settings.CCheckUpdates = true;
 			using (Web web = new Web(Path.Combine(Web.Root, "stubs", "web")))
