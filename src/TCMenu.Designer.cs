@@ -252,8 +252,8 @@ namespace Time_Calculator
 			//
 			// LMode
 			//
-			((System.Windows.Forms.Control)this.LMode).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)this.LMode).Cursor = System.Windows.Forms.Cursors.Hand;
+			this.LMode.BackColor = System.Drawing.Color.Transparent;
+			this.LMode.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.LMode.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LMode.ForeColor = System.Drawing.Color.MistyRose;
 			LModeBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -262,16 +262,16 @@ namespace Time_Calculator
 			this.LMode.Glow = 5;
 			this.LMode.GlowColor = System.Drawing.Color.MistyRose;
 			this.LMode.GlowState = false;
-			((System.Windows.Forms.Control)this.LMode).Location = new System.Drawing.Point(9, 17);
-			((System.Windows.Forms.Control)this.LMode).Name = "LMode";
-			((System.Windows.Forms.Control)this.LMode).Size = new System.Drawing.Size(102, 15);
-			((System.Windows.Forms.Control)this.LMode).TabIndex = 19;
-			((System.Windows.Forms.Label)this.LMode).Text = "Departure Date";
-			((System.Windows.Forms.Control)this.LMode).Click += (sender, e) => this.LMode_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
+			this.LMode.Location = new System.Drawing.Point(9, 17);
+			this.LMode.Name = "LMode";
+			this.LMode.Size = new System.Drawing.Size(102, 15);
+			this.LMode.TabIndex = 19;
+			this.LMode.Text = "Departure Date";
+			this.LMode.Click += (sender, e) => this.LMode_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
 			//
 			// Minutes
 			//
-			((System.Windows.Forms.Control)this.Minutes).BackColor = System.Drawing.Color.Transparent;
+			this.Minutes.BackColor = System.Drawing.Color.Transparent;
 			this.Minutes.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Minutes.ForeColor = System.Drawing.Color.Tomato;
 			MinutesBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -280,16 +280,16 @@ namespace Time_Calculator
 			this.Minutes.Glow = 7;
 			this.Minutes.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.Minutes.GlowState = false;
-			((System.Windows.Forms.Control)this.Minutes).Location = new System.Drawing.Point(175, 38);
-			((System.Windows.Forms.Control)this.Minutes).Name = "Minutes";
-			((System.Windows.Forms.Control)this.Minutes).Size = new System.Drawing.Size(14, 15);
-			((System.Windows.Forms.Control)this.Minutes).TabIndex = 20;
-			((System.Windows.Forms.Control)this.Minutes).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.Minutes).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.Minutes.Location = new System.Drawing.Point(175, 38);
+			this.Minutes.Name = "Minutes";
+			this.Minutes.Size = new System.Drawing.Size(14, 15);
+			this.Minutes.TabIndex = 20;
+			this.Minutes.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.Minutes.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// Hours
 			//
-			((System.Windows.Forms.Control)this.Hours).BackColor = System.Drawing.Color.Transparent;
+			this.Hours.BackColor = System.Drawing.Color.Transparent;
 			this.Hours.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Hours.ForeColor = System.Drawing.Color.Tomato;
 			HoursBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -298,16 +298,16 @@ namespace Time_Calculator
 			this.Hours.Glow = 7;
 			this.Hours.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.Hours.GlowState = false;
-			((System.Windows.Forms.Control)this.Hours).Location = new System.Drawing.Point(136, 38);
-			((System.Windows.Forms.Control)this.Hours).Name = "Hours";
-			((System.Windows.Forms.Control)this.Hours).Size = new System.Drawing.Size(14, 15);
-			((System.Windows.Forms.Control)this.Hours).TabIndex = 17;
-			((System.Windows.Forms.Control)this.Hours).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.Hours).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.Hours.Location = new System.Drawing.Point(136, 38);
+			this.Hours.Name = "Hours";
+			this.Hours.Size = new System.Drawing.Size(14, 15);
+			this.Hours.TabIndex = 17;
+			this.Hours.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.Hours.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// Days
 			//
-			((System.Windows.Forms.Control)this.Days).BackColor = System.Drawing.Color.Transparent;
+			this.Days.BackColor = System.Drawing.Color.Transparent;
 			this.Days.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Days.ForeColor = System.Drawing.Color.Tomato;
 			DaysBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -316,16 +316,16 @@ namespace Time_Calculator
 			this.Days.Glow = 7;
 			this.Days.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.Days.GlowState = false;
-			((System.Windows.Forms.Control)this.Days).Location = new System.Drawing.Point(100, 38);
-			((System.Windows.Forms.Control)this.Days).Name = "Days";
-			((System.Windows.Forms.Control)this.Days).Size = new System.Drawing.Size(14, 15);
-			((System.Windows.Forms.Control)this.Days).TabIndex = 18;
-			((System.Windows.Forms.Control)this.Days).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.Days).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.Days.Location = new System.Drawing.Point(100, 38);
+			this.Days.Name = "Days";
+			this.Days.Size = new System.Drawing.Size(14, 15);
+			this.Days.TabIndex = 18;
+			this.Days.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.Days.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// Months
 			//
-			((System.Windows.Forms.Control)this.Months).BackColor = System.Drawing.Color.Transparent;
+			this.Months.BackColor = System.Drawing.Color.Transparent;
 			this.Months.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Months.ForeColor = System.Drawing.Color.Tomato;
 			MonthsBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -334,16 +334,16 @@ namespace Time_Calculator
 			this.Months.Glow = 7;
 			this.Months.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.Months.GlowState = false;
-			((System.Windows.Forms.Control)this.Months).Location = new System.Drawing.Point(54, 38);
-			((System.Windows.Forms.Control)this.Months).Name = "Months";
-			((System.Windows.Forms.Control)this.Months).Size = new System.Drawing.Size(14, 15);
-			((System.Windows.Forms.Control)this.Months).TabIndex = 23;
-			((System.Windows.Forms.Control)this.Months).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.Months).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.Months.Location = new System.Drawing.Point(54, 38);
+			this.Months.Name = "Months";
+			this.Months.Size = new System.Drawing.Size(14, 15);
+			this.Months.TabIndex = 23;
+			this.Months.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.Months.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LMinutes
 			//
-			((System.Windows.Forms.Control)this.LMinutes).BackColor = System.Drawing.Color.Transparent;
+			this.LMinutes.BackColor = System.Drawing.Color.Transparent;
 			this.LMinutes.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LMinutes.ForeColor = System.Drawing.Color.Chartreuse;
 			LMinutesBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -352,17 +352,17 @@ namespace Time_Calculator
 			this.LMinutes.Glow = 7;
 			this.LMinutes.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.LMinutes.GlowState = false;
-			((System.Windows.Forms.Control)this.LMinutes).Location = new System.Drawing.Point(188, 38);
-			((System.Windows.Forms.Control)this.LMinutes).Name = "LMinutes";
-			((System.Windows.Forms.Control)this.LMinutes).Size = new System.Drawing.Size(23, 15);
-			((System.Windows.Forms.Control)this.LMinutes).TabIndex = 24;
-			((System.Windows.Forms.Label)this.LMinutes).Text = "mins";
-			((System.Windows.Forms.Control)this.LMinutes).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LMinutes).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LMinutes.Location = new System.Drawing.Point(188, 38);
+			this.LMinutes.Name = "LMinutes";
+			this.LMinutes.Size = new System.Drawing.Size(23, 15);
+			this.LMinutes.TabIndex = 24;
+			this.LMinutes.Text = "mins";
+			this.LMinutes.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LMinutes.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LHours
 			//
-			((System.Windows.Forms.Control)this.LHours).BackColor = System.Drawing.Color.Transparent;
+			this.LHours.BackColor = System.Drawing.Color.Transparent;
 			this.LHours.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LHours.ForeColor = System.Drawing.Color.Chartreuse;
 			LHoursBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -371,17 +371,17 @@ namespace Time_Calculator
 			this.LHours.Glow = 7;
 			this.LHours.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.LHours.GlowState = false;
-			((System.Windows.Forms.Control)this.LHours).Location = new System.Drawing.Point(149, 38);
-			((System.Windows.Forms.Control)this.LHours).Name = "LHours";
-			((System.Windows.Forms.Control)this.LHours).Size = new System.Drawing.Size(27, 15);
-			((System.Windows.Forms.Control)this.LHours).TabIndex = 21;
-			((System.Windows.Forms.Label)this.LHours).Text = "hours";
-			((System.Windows.Forms.Control)this.LHours).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LHours).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LHours.Location = new System.Drawing.Point(149, 38);
+			this.LHours.Name = "LHours";
+			this.LHours.Size = new System.Drawing.Size(27, 15);
+			this.LHours.TabIndex = 21;
+			this.LHours.Text = "hours";
+			this.LHours.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LHours.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LDays
 			//
-			((System.Windows.Forms.Control)this.LDays).BackColor = System.Drawing.Color.Transparent;
+			this.LDays.BackColor = System.Drawing.Color.Transparent;
 			this.LDays.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LDays.ForeColor = System.Drawing.Color.Chartreuse;
 			LDaysBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -390,17 +390,17 @@ namespace Time_Calculator
 			this.LDays.Glow = 7;
 			this.LDays.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.LDays.GlowState = false;
-			((System.Windows.Forms.Control)this.LDays).Location = new System.Drawing.Point(113, 38);
-			((System.Windows.Forms.Control)this.LDays).Name = "LDays";
-			((System.Windows.Forms.Control)this.LDays).Size = new System.Drawing.Size(23, 15);
-			((System.Windows.Forms.Control)this.LDays).TabIndex = 22;
-			((System.Windows.Forms.Label)this.LDays).Text = "days";
-			((System.Windows.Forms.Control)this.LDays).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LDays).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LDays.Location = new System.Drawing.Point(113, 38);
+			this.LDays.Name = "LDays";
+			this.LDays.Size = new System.Drawing.Size(23, 15);
+			this.LDays.TabIndex = 22;
+			this.LDays.Text = "days";
+			this.LDays.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LDays.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LMonths
 			//
-			((System.Windows.Forms.Control)this.LMonths).BackColor = System.Drawing.Color.Transparent;
+			this.LMonths.BackColor = System.Drawing.Color.Transparent;
 			this.LMonths.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LMonths.ForeColor = System.Drawing.Color.Chartreuse;
 			LMonthsBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -409,17 +409,17 @@ namespace Time_Calculator
 			this.LMonths.Glow = 7;
 			this.LMonths.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.LMonths.GlowState = false;
-			((System.Windows.Forms.Control)this.LMonths).Location = new System.Drawing.Point(67, 38);
-			((System.Windows.Forms.Control)this.LMonths).Name = "LMonths";
-			((System.Windows.Forms.Control)this.LMonths).Size = new System.Drawing.Size(34, 15);
-			((System.Windows.Forms.Control)this.LMonths).TabIndex = 16;
-			((System.Windows.Forms.Label)this.LMonths).Text = "months";
-			((System.Windows.Forms.Control)this.LMonths).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LMonths).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LMonths.Location = new System.Drawing.Point(67, 38);
+			this.LMonths.Name = "LMonths";
+			this.LMonths.Size = new System.Drawing.Size(34, 15);
+			this.LMonths.TabIndex = 16;
+			this.LMonths.Text = "months";
+			this.LMonths.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LMonths.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LYears
 			//
-			((System.Windows.Forms.Control)this.LYears).BackColor = System.Drawing.Color.Transparent;
+			this.LYears.BackColor = System.Drawing.Color.Transparent;
 			this.LYears.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LYears.ForeColor = System.Drawing.Color.Chartreuse;
 			LYearsBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -428,17 +428,17 @@ namespace Time_Calculator
 			this.LYears.Glow = 7;
 			this.LYears.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.LYears.GlowState = false;
-			((System.Windows.Forms.Control)this.LYears).Location = new System.Drawing.Point(28, 38);
-			((System.Windows.Forms.Control)this.LYears).Name = "LYears";
-			((System.Windows.Forms.Control)this.LYears).Size = new System.Drawing.Size(26, 15);
-			((System.Windows.Forms.Control)this.LYears).TabIndex = 12;
-			((System.Windows.Forms.Label)this.LYears).Text = "years";
-			((System.Windows.Forms.Control)this.LYears).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LYears).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LYears.Location = new System.Drawing.Point(28, 38);
+			this.LYears.Name = "LYears";
+			this.LYears.Size = new System.Drawing.Size(26, 15);
+			this.LYears.TabIndex = 12;
+			this.LYears.Text = "years";
+			this.LYears.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LYears.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LInfo
 			//
-			((System.Windows.Forms.Control)this.LInfo).BackColor = System.Drawing.Color.Transparent;
+			this.LInfo.BackColor = System.Drawing.Color.Transparent;
 			this.LInfo.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LInfo.ForeColor = System.Drawing.Color.Chartreuse;
 			LInfoBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -446,30 +446,30 @@ namespace Time_Calculator
 			this.LInfo.ForeColorBlend = LInfoBlend;
 			this.LInfo.Glow = 7;
 			this.LInfo.GlowState = false;
-			((System.Windows.Forms.Control)this.LInfo).Location = new System.Drawing.Point(20, 79);
-			((System.Windows.Forms.Control)this.LInfo).Name = "LInfo";
-			((System.Windows.Forms.Control)this.LInfo).Size = new System.Drawing.Size(191, 25);
-			((System.Windows.Forms.Control)this.LInfo).TabIndex = 13;
-			((System.Windows.Forms.Label)this.LInfo).Text = "Message Information";
-			((System.Windows.Forms.Control)this.LInfo).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.LInfo).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.LInfo.Location = new System.Drawing.Point(20, 79);
+			this.LInfo.Name = "LInfo";
+			this.LInfo.Size = new System.Drawing.Size(191, 25);
+			this.LInfo.TabIndex = 13;
+			this.LInfo.Text = "Message Information";
+			this.LInfo.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.LInfo.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// LDate
 			//
-			((System.Windows.Forms.Control)this.LDate).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)this.LDate).Cursor = System.Windows.Forms.Cursors.Hand;
+			this.LDate.BackColor = System.Drawing.Color.Transparent;
+			this.LDate.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.LDate.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.LDate.ForeColor = System.Drawing.Color.Black;
 			LDateBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
 			LDateBlend.iPoint = new float[] { 0F, 1F };
 			this.LDate.ForeColorBlend = LDateBlend;
 			this.LDate.Glow = 7;
-			((System.Windows.Forms.Control)this.LDate).Location = new System.Drawing.Point(112, 19);
-			((System.Windows.Forms.Control)this.LDate).Name = "LDate";
-			((System.Windows.Forms.Control)this.LDate).Size = new System.Drawing.Size(102, 15);
-			((System.Windows.Forms.Control)this.LDate).TabIndex = 15;
-			((System.Windows.Forms.Label)this.LDate).Text = "25/04/2014 - 17:45";
-			((System.Windows.Forms.Control)this.LDate).Click += (sender, e) => this.LDate_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
+			this.LDate.Location = new System.Drawing.Point(112, 19);
+			this.LDate.Name = "LDate";
+			this.LDate.Size = new System.Drawing.Size(102, 15);
+			this.LDate.TabIndex = 15;
+			this.LDate.Text = "25/04/2014 - 17:45";
+			this.LDate.Click += (sender, e) => this.LDate_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
 			//
 			// PMain
 			//
@@ -527,8 +527,8 @@ namespace Time_Calculator
 			//
 			// Seconds
 			//
-			((System.Windows.Forms.Control)this.Seconds).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)this.Seconds).Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Seconds.BackColor = System.Drawing.Color.Transparent;
+			this.Seconds.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Seconds.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Seconds.ForeColor = System.Drawing.Color.IndianRed;
 			SecondsBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -536,16 +536,16 @@ namespace Time_Calculator
 			this.Seconds.ForeColorBlend = SecondsBlend;
 			this.Seconds.Glow = 7;
 			this.Seconds.GlowState = false;
-			((System.Windows.Forms.Control)this.Seconds).Location = new System.Drawing.Point(112, 58);
-			((System.Windows.Forms.Control)this.Seconds).Name = "Seconds";
-			((System.Windows.Forms.Control)this.Seconds).Size = new System.Drawing.Size(102, 15);
-			((System.Windows.Forms.Control)this.Seconds).TabIndex = 14;
-			((System.Windows.Forms.Label)this.Seconds).Text = "452458684263 sec";
-			((System.Windows.Forms.Control)this.Seconds).Click += (sender, e) => this.Seconds_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
+			this.Seconds.Location = new System.Drawing.Point(112, 58);
+			this.Seconds.Name = "Seconds";
+			this.Seconds.Size = new System.Drawing.Size(102, 15);
+			this.Seconds.TabIndex = 14;
+			this.Seconds.Text = "452458684263 sec";
+			this.Seconds.Click += (sender, e) => this.Seconds_Click(sender, (System.Windows.Forms.MouseEventArgs)e);
 			//
 			// Years
 			//
-			((System.Windows.Forms.Control)this.Years).BackColor = System.Drawing.Color.Transparent;
+			this.Years.BackColor = System.Drawing.Color.Transparent;
 			this.Years.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Years.ForeColor = System.Drawing.Color.Tomato;
 			YearsBlend.iColor = new System.Drawing.Color[] { System.Drawing.Color.White, System.Drawing.Color.White };
@@ -554,12 +554,12 @@ namespace Time_Calculator
 			this.Years.Glow = 7;
 			this.Years.GlowColor = System.Drawing.Color.DarkOliveGreen;
 			this.Years.GlowState = false;
-			((System.Windows.Forms.Control)this.Years).Location = new System.Drawing.Point(15, 38);
-			((System.Windows.Forms.Control)this.Years).Name = "Years";
-			((System.Windows.Forms.Control)this.Years).Size = new System.Drawing.Size(14, 15);
-			((System.Windows.Forms.Control)this.Years).TabIndex = 26;
-			((System.Windows.Forms.Control)this.Years).MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
-			((System.Windows.Forms.Control)this.Years).Click += new System.EventHandler(this.Controls_LostFocus);
+			this.Years.Location = new System.Drawing.Point(15, 38);
+			this.Years.Name = "Years";
+			this.Years.Size = new System.Drawing.Size(14, 15);
+			this.Years.TabIndex = 26;
+			this.Years.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TCMenu_MouseMove);
+			this.Years.Click += new System.EventHandler(this.Controls_LostFocus);
 			//
 			// UpdateTimer
 			//
