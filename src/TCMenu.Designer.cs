@@ -962,33 +962,33 @@ namespace Time_Calculator
 			double A;
 			double jd;
 			double tpart;
-			double februaryadjM;
-			double B;
+			double Month;
+			double Year;
 			tpart = (aDate.Hour * 60 * 60 + aDate.Minute * 60 + aDate.Second) / 86400.0;
 
 			jd = aDate.Day + tpart;
-			februaryadjM = aDate.Month;
-			B = aDate.Year;
-			if (februaryadjM < 3)
+			Month = aDate.Month;
+			Year = aDate.Year;
+			if (Month < 3)
 			{
-				februaryadjM = februaryadjM + 12;
-				B = B - 1;
+				Month = Month + 12;
+				Year = Year - 1;
 			}
-			A = 2 - Math.Floor(B / 100.0) + Math.Floor(B / 400.0);
-			jd = Math.Floor(1461 * (B + 4716) / 4.0) + Math.Floor(153 * (februaryadjM + 1) / 5.0) + jd + A - 1524.5;
+			A = 2 - Math.Floor(Year / 100.0) + Math.Floor(Year / 400.0);
+			jd = Math.Floor(1461 * (Year + 4716) / 4.0) + Math.Floor(153 * (Month + 1) / 5.0) + jd + A - 1524.5;
 			return jd;
 		}
 
 		public DateTime fromJulian(double JDt)
 		{
-			double I1;
+			double Day;
 			double Fpart;
 			double J;
 			double K2;
-			double jd = JDt;
-			double d;
+			double Year;
+			double Month;
 			DateTime result;
-			double jd0 = Math.Floor(jd + 0.5);
+			double jd0 = Math.Floor(JDt + 0.5);
 			double K;
 			double K1 = jd0 + 68569;
 			K2 = Math.Floor(K1 * 4 / 146097.0);
@@ -996,14 +996,14 @@ namespace Time_Calculator
 			J = Math.Floor((K3 + 1) * 4000.0 / 1461001.0);
 			double K4 = K3 - Math.Floor(1461 * J / 4.0) + 31;
 			K = Math.Floor(K4 * 80.0 / 2447.0);
-			I1 = K4 - Math.Floor(K * 2447.0 / 80.0);
+			Day = K4 - Math.Floor(K * 2447.0 / 80.0);
 			double K5 = Math.Floor(K / 11.0);
-			d = K + 2 - 12 * K5;
-			jd = 100 * (K2 - 49) + J + K5;
-			I1 = I1 + JDt - jd0 + 0.5;
-			Fpart = I1 - Math.Floor(I1);
-			I1 = I1 - Fpart;
-			result = DateAndTime.DateSerial((int)Math.Round(jd), (int)Math.Round(d), (int)Math.Round(I1));
+			Month = K + 2 - 12 * K5;
+			Year = 100 * (K2 - 49) + J + K5;
+			Day = Day + JDt - jd0 + 0.5;
+			Fpart = Day - Math.Floor(Day);
+			Day = Day - Fpart;
+			result = DateAndTime.DateSerial((int)Math.Round(Year), (int)Math.Round(Month), (int)Math.Round(Day));
 			result = result.AddDays(Fpart);
 			return result;
 		}
