@@ -1019,7 +1019,7 @@ namespace Time_Calculator
 			System.Net.WebResponse webResponse = null;
 			try
 			{
-				byte[] buffer = new byte[257];
+				byte[] buffer = new byte[256];
 				FS = new System.IO.FileStream(Location, System.IO.FileMode.Create, System.IO.FileAccess.Write);
 				System.Net.WebRequest webRequest = System.Net.WebRequest.Create(URL);
 				webResponse = webRequest.GetResponse();
@@ -1028,9 +1028,9 @@ namespace Time_Calculator
 				int n = 0;
 				do
 				{
-					n = input_stream.Read(buffer, 0, 256);
+					n = input_stream.Read(buffer, 0, buffer.Length);
 					FS.Write(buffer, 0, n);
-				} while (!(n == 0));
+				} while (n != 0);
 
 				input_stream.Close();
 				webResponse.Close();
