@@ -22,7 +22,7 @@ namespace Time_Calculator
 			Shown += this.TCMenu_Shown;
 			MouseMove += this.TCMenu_MouseMove;
 			Move += this.TCMenu_Move;
-			FormClosing += this.TCMain_FormClosing;
+			FormClosing += this.TCMenu_FormClosing;
 			Version = 2.0;
 			Mode = "Departure";
 			DateMode = "Date";
@@ -685,7 +685,7 @@ namespace Time_Calculator
 			this.menuCockpitMode.Name = "menuCockpitMode";
 			this.menuCockpitMode.Size = new System.Drawing.Size(180, 22);
 			this.menuCockpitMode.Text = "Cockpit Mode";
-			this.menuCockpitMode.Click += new System.EventHandler(this.menuSettings_Click);
+			this.menuCockpitMode.Click += new System.EventHandler(this.menuCockpitMode_Click);
 			//
 			// menuSeparador2
 			//

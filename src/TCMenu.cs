@@ -433,7 +433,7 @@ namespace Time_Calculator
 			}
 		}
 
-		private void TCMain_FormClosing(object sender, FormClosingEventArgs e)
+		private void TCMenu_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			CopyOptions();
 			Settings.XX = Left;
@@ -512,7 +512,7 @@ namespace Time_Calculator
 			Show();
 		}
 
-		private void menuSettings_Click(object sender, EventArgs e)
+		private void menuCockpitMode_Click(object sender, EventArgs e)
 		{
 			SettingsForm.PCockpitMode_Click(sender, e);
 		}
